@@ -29,6 +29,7 @@ namespace Welvirix.Logging
             this.FilenameCaption.BackColor = this.DataPointsCaption.BackColor;
             this.FilenameCaption.ForeColor = this.DataPointsCaption.ForeColor;
             this.BackColor = this.DataPointsCaption.BackColor;
+            this.ForeColor = this.DataPointsCaption.ForeColor;
             // Places the strip 18 pixels down, just below the title bar.
             this.Location = new Point(0, 18);
             
@@ -64,11 +65,11 @@ namespace Welvirix.Logging
             //  this
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.AutoScroll = false;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Size = new System.Drawing.Size(272, 12);
             this.ControlBox = false;
             this.Controls.Add(this.FilenameCaption);
             this.Controls.Add(this.DataPointsCaption);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.TopMost = true;
             this.ResumeLayout(false);
         }
